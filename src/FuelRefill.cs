@@ -1,0 +1,44 @@
+using UnityEngine;
+
+/// <summary>
+/// Refuels the player every frame while its box touches the player's capsule, and signals the bar
+/// to pulse.
+/// </summary>
+public class FuelRefill : MonoBehaviour
+{
+    [SerializeField] private float rechargeRate = 1.0f;
+
+    private CapsuleCollider2D playerCollider;
+    private BoxCollider2D fuelCollider;
+    private AudioSource audioSource;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        fuelCollider = GetComponent<BoxCollider2D>();
+        playerCollider = GameObject.FindGameObjectWithTag("Player").GetComponent<CapsuleCollider2D>();
+        audioSource = GetComponent<AudioSource>();
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        if(fuelCollider.IsTouching(playerCollider))
+        {
+            if(!audioSource.isPlaying)
+            {
+                audioSource.Play();
+            }
+            // The rate is applied once per frame; it is not scaled by deltaTime here.
+            PlayerLight.ReFuel(rechargeRate);
+            FuelBar.IsRefueling = true;
+        }
+        else
+        {
+            // Every refill runs this branch every frame, so with several refills the flag depends
+            // on which one updates last.
+            audioSource.Stop();
+            FuelBar.IsRefueling = false;
+        }
+    }
+}
