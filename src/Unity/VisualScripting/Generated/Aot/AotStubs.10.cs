@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// Stubs necessary to ensure that all required methods are generated for AOT platforms.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Preserve keeps each stub from being removed by managed code stripping. The body refers

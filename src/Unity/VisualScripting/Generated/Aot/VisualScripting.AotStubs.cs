@@ -8,7 +8,6 @@ using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-	[Preserve]
 	public partial class AotStubs
 	{
 		/// <summary>
