@@ -66,10 +66,21 @@ namespace Game.Tests
             return go;
         }
 
-        /// <summary>A prefab with a canvas and a text, such as the dialogue box.</summary>
+        /// <summary>An object with a trigger box, such as a zone the player walks into.</summary>
+        protected static GameObject Trigger<T>(string name, float x, float y, float size = 1) where T : Collider2D
+        {
+            GameObject go = At(name, x, y);
+            T box = go.AddComponent<T>();
+            box.isTrigger = true;
+            box.size = new Vector2(size, size);
+            return go;
+        }
+
+        /// <summary>A prefab with a canvas and a text, such as the dialogue box, tagged with its name.</summary>
         protected static GameObject TextPrefab(string name)
         {
             GameObject prefab = Host.Prefab(name);
+            prefab.tag = name;
             prefab.AddComponent<Canvas>();
             prefab.AddComponent<TextMeshProUGUI>();
             return prefab;
