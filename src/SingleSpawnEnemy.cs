@@ -118,6 +118,8 @@ public class SingleSpawnEnemy : MonoBehaviour
         if(currTimeInLight >= timeInLightToFlee)
         {
             currentState = MonsterAIState.Fleeing;
+            // The light left the agent stopped; it has to move again to flee home.
+            navMeshAgent.isStopped = false;
             StopChaseMusic();
         }
         else

@@ -97,6 +97,41 @@ namespace Game.Tests
 
         protected static bool Exists(string name) => GameObject.Find(name) != null;
 
+        /// <summary>Runs frames until the condition holds, for at most the given seconds.</summary>
+        protected static bool Until(Func<bool> condition, float seconds)
+        {
+            for (int frames = (int)(seconds / Host.frameTime); !condition(); frames--)
+            {
+                if (frames == 0) return false;
+                Host.Frame();
+            }
+            return true;
+        }
+
+        /// <summary>A monster's body as the scene holds it: agent, chase music, animator, sprite and a screamer.</summary>
+        protected sealed class Monster
+        {
+            public readonly GameObject go;
+            public readonly AudioSource music, screamer;
+            public readonly SpriteRenderer sprite;
+            public readonly AudioClip growl = Clip("growl"), scream = Clip("scream");
+
+            public Monster(GameObject go)
+            {
+                this.go = go;
+                go.AddComponent<UnityEngine.AI.NavMeshAgent>();
+                music = go.AddComponent<AudioSource>();
+                music.clip = Host.Clip("chase", 100);
+                Host.Parameters(go.AddComponent<Animator>(), "StartMusic", "IsChasing");
+                sprite = Child(go, "Sprite").AddComponent<SpriteRenderer>();
+                screamer = Child(go, "Screamer").AddComponent<AudioSource>();
+            }
+
+            public Vector3 position => go.transform.position;
+
+            public bool chasing => go.GetComponent<Animator>().GetBool("IsChasing");
+        }
+
         /// <summary>The player as the level holds it, with its interface prefabs and the background music.</summary>
         protected sealed class Player
         {
@@ -143,6 +178,8 @@ namespace Game.Tests
             public Vector3 position => go.transform.position;
 
             public bool Bool(string name) => animator.GetBool(name);
+
+            public bool killed => Time.timeScale == 0 && Bool("Dead");
         }
     }
 }
