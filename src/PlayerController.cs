@@ -210,12 +210,12 @@ public class PlayerController : MonoBehaviour
     public static void Retry()
     {
         GameObject.FindWithTag("Player").transform.position = spawnPoint;
-        foreach (GameObject e in enemies)
+        for (int i = 0; i < enemies.Count; i++)
         {
-            Destroy(e);
+            Destroy(enemies[i]);
             // Instantiate clones the object being destroyed; Destroy takes effect at frame end, so
-            // the clone is made from the still live object.
-            Instantiate(e);
+            // the clone is made from the still live object, and it takes the original's place.
+            enemies[i] = Instantiate(enemies[i]);
         }
         foreach(GameObject e in GameObject.FindGameObjectsWithTag("SingleEnemy"))
         {
