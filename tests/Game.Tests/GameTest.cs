@@ -177,6 +177,16 @@ namespace Game.Tests
 
             public Vector3 position => go.transform.position;
 
+            /// <summary>Walks right or left with the keys until it passes x, then comes to rest.</summary>
+            public void WalkTo(float x)
+            {
+                KeyCode key = x > position.x ? KeyCode.D : KeyCode.A;
+                Host.Press(key);
+                Until(() => key == KeyCode.D ? position.x >= x : position.x <= x, 10);
+                Host.Release(key);
+                Host.Frames(2);
+            }
+
             public bool Bool(string name) => animator.GetBool(name);
 
             public bool killed => Time.timeScale == 0 && Bool("Dead");
