@@ -11,6 +11,6 @@ namespace UnityEngine.Tilemaps
 
         public TileBase GetTile(Vector3Int position) => null;
 
-        public Vector3 GetCellCenterWorld(Vector3Int position) => new Vector3(position.x + 0.5f, position.y + 0.5f, position.z);
+        public Vector3 GetCellCenterWorld(Vector3Int position) => default;
     }
 }

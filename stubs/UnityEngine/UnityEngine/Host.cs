@@ -230,11 +230,7 @@ namespace UnityEngine
         static void DestroyPending()
         {
             var gone = new List<Object>();
-            foreach (Object obj in pending)
-            {
-                if (obj is GameObject go) Collect(go, gone);
-                else gone.Add(obj);
-            }
+            foreach (Object obj in pending) Collect(obj, gone);
             pending.Clear();
             foreach (Object obj in gone)
             {
@@ -249,11 +245,16 @@ namespace UnityEngine
             objects.RemoveAll(go => go.destroyed);
         }
 
-        static void Collect(GameObject go, List<Object> gone)
+        // An object goes with its components and children, each once however often it was destroyed.
+        static void Collect(Object obj, List<Object> gone)
         {
-            gone.Add(go);
-            gone.AddRange(go.components);
-            foreach (Transform child in go.transform.children) Collect(child.gameObject, gone);
+            if (gone.Contains(obj)) return;
+            gone.Add(obj);
+            if (obj is GameObject go)
+            {
+                foreach (Component component in go.components) Collect(component, gone);
+                foreach (Transform child in go.transform.children) Collect(child.gameObject, gone);
+            }
         }
     }
 }

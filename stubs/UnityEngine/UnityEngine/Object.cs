@@ -29,8 +29,6 @@ namespace UnityEngine
 
         public override int GetHashCode() => base.GetHashCode();
 
-        public override string ToString() => name;
-
         public static void Destroy(Object obj)
         {
             if (obj != null) Host.pending.Add(obj);
@@ -100,7 +98,7 @@ namespace UnityEngine
             {
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (field.IsPublic || field.IsDefined(typeof(SerializeField)))
+                    if ((field.IsPublic && !field.IsInitOnly) || field.IsDefined(typeof(SerializeField)))
                     {
                         field.SetValue(to, Remap(field.GetValue(from), copies));
                     }
