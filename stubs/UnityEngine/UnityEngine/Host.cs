@@ -82,7 +82,7 @@ namespace UnityEngine
             time += Time.deltaTime;
             realTime += frameTime;
 
-            foreach (MonoBehaviour behaviour in Behaviours(false))
+            foreach (MonoBehaviour behaviour in Components<MonoBehaviour>())
             {
                 if (!behaviour.started && Runs(behaviour))
                 {
@@ -121,12 +121,6 @@ namespace UnityEngine
 
         internal static List<GameObject> Live() => objects.FindAll(go => !go.destroyed);
 
-        static List<MonoBehaviour> Behaviours(bool startedOnly)
-        {
-            List<MonoBehaviour> found = Components<MonoBehaviour>();
-            return startedOnly ? found.FindAll(b => b.started) : found;
-        }
-
         internal static List<T> Components<T>()
         {
             var found = new List<T>();
@@ -141,9 +135,9 @@ namespace UnityEngine
 
         static void Message(string name)
         {
-            foreach (MonoBehaviour behaviour in Behaviours(true))
+            foreach (MonoBehaviour behaviour in Components<MonoBehaviour>())
             {
-                if (Runs(behaviour)) Call(behaviour, name);
+                if (behaviour.started && Runs(behaviour)) Call(behaviour, name);
             }
         }
 
