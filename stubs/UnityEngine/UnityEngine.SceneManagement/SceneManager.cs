@@ -13,7 +13,7 @@ namespace UnityEngine.SceneManagement
 
         public static void LoadScene(string sceneName)
         {
-            foreach (GameObject go in Host.Live())
+            foreach (GameObject go in Host.objects)
             {
                 if (go.transform.parent == null && !go.prefab) Object.Destroy(go);
             }

@@ -90,12 +90,12 @@ namespace UnityEngine
             }
         }
 
-        public static GameObject Find(string name) => Host.Live().Find(go => go.activeInHierarchy && go.name == name);
+        public static GameObject Find(string name) => Host.objects.Find(go => go.activeInHierarchy && go.name == name);
 
-        public static GameObject FindWithTag(string tag) => Host.Live().Find(go => go.activeInHierarchy && go.tag == tag);
+        public static GameObject FindWithTag(string tag) => Host.objects.Find(go => go.activeInHierarchy && go.tag == tag);
 
         public static GameObject FindGameObjectWithTag(string tag) => FindWithTag(tag);
 
-        public static GameObject[] FindGameObjectsWithTag(string tag) => Host.Live().FindAll(go => go.activeInHierarchy && go.tag == tag).ToArray();
+        public static GameObject[] FindGameObjectsWithTag(string tag) => Host.objects.FindAll(go => go.activeInHierarchy && go.tag == tag).ToArray();
     }
 }

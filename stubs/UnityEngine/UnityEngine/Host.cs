@@ -119,19 +119,17 @@ namespace UnityEngine
             down.Clear();
         }
 
-        internal static List<GameObject> Live() => objects.FindAll(go => !go.destroyed);
-
         internal static List<T> Components<T>()
         {
             var found = new List<T>();
-            foreach (GameObject go in Live())
+            foreach (GameObject go in objects)
             {
                 if (go.activeInHierarchy) found.AddRange(go.GetComponents<T>());
             }
             return found;
         }
 
-        static bool Runs(MonoBehaviour behaviour) => behaviour != null && behaviour.enabled && behaviour.gameObject.activeInHierarchy;
+        static bool Runs(MonoBehaviour behaviour) => behaviour.enabled && behaviour.gameObject.activeInHierarchy;
 
         static void Message(string name)
         {

@@ -36,7 +36,7 @@ namespace UnityEngine
 
         public static T FindObjectOfType<T>() where T : Object
         {
-            foreach (GameObject go in Host.Live())
+            foreach (GameObject go in Host.objects)
             {
                 if (go.activeInHierarchy && go.GetComponent<T>() is T found) return found;
             }
