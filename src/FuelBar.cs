@@ -32,6 +32,8 @@ public class FuelBar : MonoBehaviour
         {
             StopRefuelAnimation();
         }
+        // Each refill being touched sets it again every frame.
+        IsRefueling = false;
     }
 
     /// <summary>

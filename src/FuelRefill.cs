@@ -35,10 +35,9 @@ public class FuelRefill : MonoBehaviour
         }
         else
         {
-            // Every refill runs this branch every frame, so with several refills the flag depends
-            // on which one updates last.
+            // Only sets the flag, never clears it: FuelBar clears it once read, so any refill
+            // being touched keeps the bar pulsing.
             audioSource.Stop();
-            FuelBar.IsRefueling = false;
         }
     }
 }

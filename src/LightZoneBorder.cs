@@ -61,7 +61,7 @@ public class LightZoneBorder : MonoBehaviour
             // Cleared after one clip so staying inside the zone does not loop the sound.
             playerEnteredZone = false;
         }
-        else if (playerExitedZone && audioSource.isPlaying)
+        else if (playerExitedZone)
         {
             audioSource.Stop();
             playerExitedZone = false;

@@ -22,10 +22,10 @@ public class PauseMenu : MonoBehaviour
     void Update()
     {
         // Escape toggles between spawning the pause menu with time frozen and destroying it with
-        // time restored.
+        // time restored. A menu gone by its own Continue counts as closed.
         if (Input.GetKeyDown(KeyCode.Escape))
         {
-            if(!isPaused)
+            if(!isPaused || spawnedMenu == null)
             {
                 spawnedMenu = Instantiate(pauseMenuPrefab);
                 Time.timeScale = 0;

@@ -118,7 +118,7 @@ public class PauseScreen : MonoBehaviour
 
         Cursor.lockState = CursorLockMode.Locked;
         Cursor.visible = false;
-        // Only this overlay is destroyed, so PauseMenu's own isPaused flag is not cleared here.
+        // Only this overlay is destroyed; PauseMenu finds it gone and opens it again on the next Escape.
         Destroy(gameObject);
     }
 

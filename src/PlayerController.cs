@@ -100,6 +100,7 @@ public class PlayerController : MonoBehaviour
         {
             HInput = 0;
             VInput = 0;
+            isMoving = false;
         }
         else
         {
@@ -195,12 +196,15 @@ public class PlayerController : MonoBehaviour
         audioSource.PlayOneShot(deathJingle);
     }
     /// <summary>
-    /// No caller in these files; presumably invoked from the death animation.
+    /// No caller in these files; presumably invoked from the death animation. Frees the cursor on
+    /// every death, since the reused screen's Start runs only the first time.
     /// </summary>
     void DeathScreen()
     {
         animator.ResetTrigger("Dead");
         deathScreen.SetActive(true);
+        Cursor.lockState = CursorLockMode.None;
+        Cursor.visible = true;
     }
 
     /// <summary>

@@ -50,7 +50,8 @@ namespace Game.Tests
 
                 GameOverScreen screen = DeathClip();
                 Assert.Equal(death, player.source.played.FindAll(c => c == player.deathJingle).Count);
-                if (death == 1) Assert.Equal(CursorLockMode.None, Cursor.lockState);
+                Assert.Equal(CursorLockMode.None, Cursor.lockState);
+                Assert.True(Cursor.visible);
 
                 screen.Retry();
                 Assert.Equal(new Vector3(2, 0, 0), player.position);

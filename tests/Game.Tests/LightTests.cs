@@ -63,6 +63,7 @@ namespace Game.Tests
         public void RefillRaisesFuelWithItsSoundAndTheBarPulses()
         {
             AudioSource hum = Refill(2).GetComponent<AudioSource>();
+            Refill(-5);
             Host.Frame();
             Image bar = GameObject.Find("FuelBar(Clone)").GetComponent<Image>();
             bar.color = new Color(1, 0, 0, 1);
@@ -76,7 +77,6 @@ namespace Game.Tests
             Assert.True(PlayerLight.currentFuel > 1.7f);
             Assert.Equal(PlayerLight.currentFuel / 3, bar.fillAmount, 3);
             Assert.True(hum.isPlaying);
-            Assert.True(FuelBar.IsRefueling);
             Assert.True(bar.color.g > 0.3f);
 
             Hold(0.4f, KeyCode.A);
@@ -100,11 +100,11 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SafeZonePlaysTheLongClipFirstThenTheShortAndStopsOnLeaving()
+        public void SafeZonePlaysTheLongClipFirstThenTheShortOnEachReturnAndStopsOnLeaving()
         {
             GameObject zone = Trigger<PolygonCollider2D>("SafeZone", 3, 0, 2);
             var source = zone.AddComponent<AudioSource>();
-            AudioClip safeLong = Host.Clip("long", 10), safeShort = Host.Clip("short", 10);
+            AudioClip safeLong = Host.Clip("long", 1), safeShort = Host.Clip("short", 10);
             Add<LightZoneBorder>(zone, ("SafeRoomLong", safeLong), ("SafeRoomShort", safeShort));
             Host.Frame();
 
@@ -113,14 +113,18 @@ namespace Game.Tests
             Assert.True(PlayerLight.inLight);
             Assert.Equal(new[] { safeLong }, source.played);
             Assert.True(source.isPlaying);
+            Hold(1);
+            Assert.False(source.isPlaying);
 
             Hold(0.5f, KeyCode.A);
             Assert.False(PlayerLight.inLightZone);
             Assert.False(PlayerLight.inLight);
-            Assert.False(source.isPlaying);
 
             Hold(0.5f, KeyCode.D);
             Assert.Equal(new[] { safeLong, safeShort }, source.played);
+            Assert.True(source.isPlaying);
+            Hold(0.5f, KeyCode.A);
+            Assert.False(source.isPlaying);
         }
     }
 }

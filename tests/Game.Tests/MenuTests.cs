@@ -87,6 +87,9 @@ namespace Game.Tests
             Assert.Equal(CursorLockMode.Locked, Cursor.lockState);
             Assert.False(Cursor.visible);
             Assert.False(Exists("PauseScreen(Clone)"));
+            Tap(KeyCode.Escape);
+            Assert.True(Exists("PauseScreen(Clone)"));
+            Assert.Equal(0, Time.timeScale);
         }
 
         [Fact]

@@ -29,9 +29,12 @@ namespace Game.Tests
             Assert.Equal(0, player.position.x);
 
             Time.timeScale = 1;
-            PlayerController.inTutorial = true;
-            Hold(0.5f, KeyCode.D);
-            Assert.Equal(0, player.position.x);
+            Trigger<BoxCollider2D>("Tutorial", 2, 0).AddComponent<TutorialScript>();
+            Hold(1, KeyCode.LeftShift, KeyCode.D);
+            Assert.True(PlayerController.inTutorial);
+            Assert.InRange(player.position.x, 0.5f, 1.5f);
+            Assert.Equal(100, Sprint.currentStamina);
+            Assert.False(player.step.isPlaying);
         }
 
         [Fact]
