@@ -22,8 +22,8 @@ public class DarkEnemy : MonoBehaviour
     {
         NavMeshAgent.SetDestination(player.transform.position);
 
-        // Unlike the other enemies this kill check ignores Time.timeScale.
-        if((player.transform.position - transform.position).magnitude < killRange)
+        // Time is frozen on the game-over screen, so this stops the kill repeating every frame.
+        if((player.transform.position - transform.position).magnitude < killRange && Time.timeScale != 0)
         {
             PlayerController.Killed();
         }

@@ -96,7 +96,7 @@ public class EnemyAI : MonoBehaviour
         // Checked first so the timer is scheduled only once per flee.
         if (!IsInvoking("StopFleeing"))
         {
-            Invoke("StopFleeing", 2.5f);
+            Invoke("StopFleeing", fadeDuration);
         }
     }
 
@@ -200,7 +200,8 @@ public class EnemyAI : MonoBehaviour
             if (!looping)
             {
                 isGoingUp = false;
-                currentPoint--;
+                // A single point stays at index 0.
+                currentPoint = Mathf.Clamp(currentPoint - 1, 0, points.Count - 1);
                 navMeshAgent.SetDestination(points[currentPoint]);
                 return;
             }

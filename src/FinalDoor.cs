@@ -79,14 +79,15 @@ public class FinalDoor : MonoBehaviour
         Vector3 targetRightLocalPosition = doorRight.localPosition + Vector3.right * targetOffset.x;
         while (timer < openDuration)
         {
-            // t runs from 0 up to just under 1; the last step short of the target is left as it is
-            // when the loop ends.
+            // t runs from 0 up to just under 1; the target is set once the loop ends.
             float t = timer / openDuration;
             doorLeft.localPosition = Vector3.Lerp(originalLeftLocalPosition, targetLeftLocalPosition, t);
             doorRight.localPosition = Vector3.Lerp(originalRightLocalPosition, targetRightLocalPosition, t);
             timer += Time.deltaTime;
             yield return null;
         }
+        doorLeft.localPosition = targetLeftLocalPosition;
+        doorRight.localPosition = targetRightLocalPosition;
         // The blocking collider is turned off only after the full openDuration, so the player
         // cannot pass mid-slide.
         childCollider.enabled = false;

@@ -18,7 +18,7 @@ public class KeyDoor : MonoBehaviour
     public Transform doorRight;
     public float timer = 0;
     public Vector3 targetOffset = new Vector3(1f, 0f, 0f);
-    private bool isOpened = false;
+    public bool isOpened = false;
 
     private List<Light2D> lights;
     private void Start()
@@ -80,7 +80,7 @@ public class KeyDoor : MonoBehaviour
         float timer = 0f;
         Vector3 targetLeftLocalPosition = doorLeft.localPosition - Vector3.right * targetOffset.x;
         Vector3 targetRightLocalPosition = doorRight.localPosition + Vector3.right * targetOffset.x;
-        // An openDuration of zero or less skips the loop and leaves the doors where they were.
+        // An openDuration of zero or less skips the loop and opens the doors at once.
         while (timer < openDuration)
         {
             float t = timer / openDuration;
@@ -89,5 +89,7 @@ public class KeyDoor : MonoBehaviour
             timer += Time.deltaTime;
             yield return null;
         }
+        doorLeft.localPosition = targetLeftLocalPosition;
+        doorRight.localPosition = targetRightLocalPosition;
     }
 }

@@ -115,8 +115,11 @@ public class KeyHolderPrototype_TorraRix : MonoBehaviour
             {
                 if (ContainsKey(otherKey.GetKeyType()))
                 {
-                    source.PlayOneShot(accept);
-                    source.PlayOneShot(doorOpen);
+                    if (!otherKey.isOpened)
+                    {
+                        source.PlayOneShot(accept);
+                        source.PlayOneShot(doorOpen);
+                    }
                     otherKey.OpenDoor();
                 }
                 else

@@ -31,10 +31,14 @@ public class LightZoneBorder : MonoBehaviour
 
     bool playerExitedZone = false;
 
+    // Zones the player is inside, so overlapping zones keep the flag until the last is left.
+    static int zonesEntered;
+
     private void Start()
     {
         audioSource = GetComponent<AudioSource>();
         thisCollider = GetComponent<PolygonCollider2D>();
+        zonesEntered = 0;
     }
 
     void Update()
@@ -72,8 +76,8 @@ public class LightZoneBorder : MonoBehaviour
     {
         if (collision.gameObject.tag == "Player")
         {
-            // Shared static flag read by PlayerLight, so overlapping zones clear it on the first
-            // exit.
+            // Shared static flag read by PlayerLight.
+            zonesEntered++;
             PlayerLight.inLightZone = true;
             playerEnteredZone = true;
         }
@@ -84,7 +88,8 @@ public class LightZoneBorder : MonoBehaviour
     {
         if (collision.gameObject.tag == "Player")
         {
-            PlayerLight.inLightZone = false;
+            zonesEntered--;
+            PlayerLight.inLightZone = zonesEntered > 0;
             playerExitedZone = true;
         }
     }

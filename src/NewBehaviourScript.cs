@@ -28,7 +28,7 @@ public class NewBehaviourScript : MonoBehaviour
 
     void OnTriggerExit2D(Collider2D other)
     {
-        if (eKeySignifierCanvas != null)
+        if (eKeySignifierCanvas != null && other.CompareTag("Player"))
         {
             eKeySignifierCanvas.SetActive(false);
         }

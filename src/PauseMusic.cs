@@ -11,6 +11,8 @@ public class PauseMusic : StateMachineBehaviour
 
     public override void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
     {
+        // A state asset cannot reference a scene object, so the source is the animator's own.
+        audioSource = animator.GetComponent<AudioSource>();
         audioSource.Pause();
         // Volume is reset after pausing so a later resume starts at full level.
         audioSource.volume = 1f;

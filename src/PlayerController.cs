@@ -57,8 +57,7 @@ public class PlayerController : MonoBehaviour
     public float maxFuel = 3;
 
     /// <summary>
-    /// Static list is never cleared, so loading the scene again keeps adding enemies and keeps old
-    /// entries.
+    /// Static list, cleared in Start so loading the scene again drops the old scene's enemies.
     /// </summary>
     static List<GameObject> enemies = new List<GameObject>();
 
@@ -79,13 +78,15 @@ public class PlayerController : MonoBehaviour
 
         // Resets time in case the scene was entered while paused.
         Time.timeScale = 1f;
+        enemies.Clear();
         foreach (GameObject enemy in GameObject.FindGameObjectsWithTag("Enemy"))
         {
             enemies.Add(enemy);
         }
         
-        // The start position becomes the retry point.
+        // The start position and a full lantern become the retry point.
         spawnPoint = transform.position;
+        savedFuel = maxFuel;
         fuelBarUI = Instantiate(fuelBar);
         deathScreen = Instantiate(deathScreenPrefab);
         deathScreen.SetActive(false);

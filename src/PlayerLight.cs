@@ -103,8 +103,8 @@ public class PlayerLight : MonoBehaviour
 
     public static void ReFuel(float fuel)
     {
-        // Only checks before adding, so a refill can push fuel above maxFuel.
+        // The sum is clamped, so a refill never pushes fuel above maxFuel.
         if (currentFuel < maxFuel)
-            currentFuel += fuel;
+            currentFuel = Mathf.Clamp(currentFuel + fuel, 0, maxFuel);
     }
 }

@@ -124,7 +124,7 @@ public class SingleSpawnEnemy : MonoBehaviour
         }
         else
         {
-            if (((player.transform.position - transform.position).magnitude) < killRange && canKill)
+            if (((player.transform.position - transform.position).magnitude) < killRange && canKill && Time.timeScale != 0)
             {
                 MusicStop();
                 PlayerController.Killed();

@@ -59,7 +59,6 @@ namespace Game.Tests
             source.volume = 0.3f;
             source.Play();
             var state = ScriptableObject.CreateInstance<PauseMusic>();
-            Host.Set(state, "audioSource", source);
 
             state.OnStateEnter(source.gameObject.AddComponent<Animator>(), default, 0);
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 namespace Game.Tests
@@ -87,15 +88,36 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void WithNoCheckpointRetryReturnsThePlayerToWhereItStarted()
+        public void WithNoCheckpointRetryReturnsThePlayerToWhereItStartedWithAFullLantern()
         {
             Host.Frame();
             Hold(0.5f, KeyCode.D, KeyCode.W);
+            PlayerLight.currentFuel = 1;
 
             PlayerController.Killed();
             PlayerController.Retry();
 
             Assert.Equal(new Vector3(0, 0, 0), player.position);
+            Assert.Equal(3, PlayerLight.currentFuel);
+        }
+
+        [Fact]
+        public void RetryAfterTheSceneIsLoadedAgainRespawnsOnlyTheNewScenesMonster()
+        {
+            At("Monster", 8, 0, "Enemy");
+            Host.Frame();
+            SceneManager.LoadScene("Game");
+            Host.Frame();
+            new GameObject("Audio") { tag = "Audio" }.AddComponent<AudioSource>();
+            new Player();
+            At("Monster", 8, 0, "Enemy");
+            Host.Frame();
+
+            PlayerController.Killed();
+            PlayerController.Retry();
+            Host.Frame();
+
+            Assert.Equal("Monster(Clone)", Assert.Single(GameObject.FindGameObjectsWithTag("Enemy")).name);
         }
     }
 }

@@ -88,7 +88,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void RefillAddsOnlyBelowTheMaximum()
+        public void RefillAddsOnlyBelowTheMaximumAndStopsAtIt()
         {
             Refill(0);
             Host.Frames(10);
@@ -96,7 +96,7 @@ namespace Game.Tests
 
             PlayerLight.currentFuel = 2.995f;
             Host.Frames(10);
-            Assert.Equal(3.005f, PlayerLight.currentFuel, 4);
+            Assert.Equal(3, PlayerLight.currentFuel);
         }
 
         [Fact]

@@ -75,17 +75,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void RoamingMonsterLoopsBackToItsFirstPointWhenLooping()
+        public void RoamingMonsterLoopsBackToItsFirstPointWhenLoopingAndStaysAtASinglePoint()
         {
             var points = new List<Vector3> { new Vector3(10, 0, 0), new Vector3(12, 0, 0), new Vector3(12, 2, 0) };
             new Player(0, 10);
             Monster looping = Roamer(points, ("looping", true));
             Monster pingPong = Roamer(points);
+            Monster single = Roamer(new List<Vector3> { new Vector3(20, 0, 0) });
 
             Assert.True(Until(() => looping.position.y >= 2, 3));
             Host.Frames(10);
             Assert.True(looping.position.x < 11.8f && looping.position.y < 1.8f);
             Assert.True(pingPong.position.x == 12 && pingPong.position.y < 1.8f);
+            Assert.Equal(new Vector3(20, 0, 0), single.position);
         }
 
         GameObject SpawnedMonsterPrefab(out Monster monster, float timeInLightToFlee = 1)
@@ -168,6 +170,9 @@ namespace Game.Tests
             Host.Press(KeyCode.Q);
             Assert.True(Until(() => player.killed, 3));
             Assert.True(PlayerLight.inLight);
+            player.go.SendMessage("DeathScreen");
+            Host.Frame();
+            Assert.False(player.Bool("Dead"));
         }
 
         [Fact]
