@@ -6,7 +6,7 @@ using UnityEngine.SceneManagement;
 /// </summary>
 public class ConfirmQuit : MonoBehaviour
 {
-    AudioSource openSound;
+    AudioSource audioSource;
     [SerializeField] public AudioClip openSoundClip;
     [SerializeField] public AudioClip closeSoundClip;
     [SerializeField] public AudioClip click;
@@ -14,8 +14,8 @@ public class ConfirmQuit : MonoBehaviour
     void Start()
     {
         // Needs an object tagged "Audio" with an AudioSource in the scene.
-        openSound = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
-        openSound.PlayOneShot(openSoundClip);
+        audioSource = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
+        audioSource.PlayOneShot(openSoundClip);
     }
 
     // Update is called once per frame
@@ -30,7 +30,7 @@ public class ConfirmQuit : MonoBehaviour
 
     private void OnDestroy()
     {
-        openSound.PlayOneShot(closeSoundClip);
+        audioSource.PlayOneShot(closeSoundClip);
     }
 
     public void Yes()
@@ -40,7 +40,7 @@ public class ConfirmQuit : MonoBehaviour
 
     public void No()
     {
-        openSound.PlayOneShot(click);
+        audioSource.PlayOneShot(click);
         Destroy(this.gameObject);
     }
 }

@@ -6,15 +6,15 @@ using UnityEngine.SceneManagement;
 /// </summary>
 public class ConfrimMenu : MonoBehaviour
 {
-    AudioSource openSound;
+    AudioSource audioSource;
     [SerializeField] public AudioClip openSoundClip;
     [SerializeField] public AudioClip closeSoundClip;
     [SerializeField] public AudioClip clickSoundClip;
 
     void Start()
     {
-        openSound = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
-        openSound.PlayOneShot(openSoundClip);
+        audioSource = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
+        audioSource.PlayOneShot(openSoundClip);
     }
 
     // Update is called once per frame
@@ -28,7 +28,7 @@ public class ConfrimMenu : MonoBehaviour
 
     private void OnDestroy()
     {
-        openSound.PlayOneShot(closeSoundClip);
+        audioSource.PlayOneShot(closeSoundClip);
     }
 
     public void Yes()
@@ -39,7 +39,7 @@ public class ConfrimMenu : MonoBehaviour
 
     public void No()
     {
-        openSound.PlayOneShot(clickSoundClip);
+        audioSource.PlayOneShot(clickSoundClip);
         Destroy(this.gameObject);
     }
 }

@@ -15,18 +15,18 @@ public class DialougePopUp : MonoBehaviour
     private bool active = false;
     [SerializeField] AudioClip open;
     [SerializeField] AudioClip close;
-    AudioSource openSource;
+    AudioSource audioSource;
 
     private void Start()
     {
-        openSource = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
+        audioSource = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
     }
 
     private void OnTriggerEnter2D(Collider2D collision)
     {
         if(collision.gameObject.tag == "Player" && !activated)
         {
-            openSource.PlayOneShot(open);
+            audioSource.PlayOneShot(open);
             canvasUI = Instantiate(canvasPrefab);
             text = canvasUI.GetComponentInChildren<TextMeshProUGUI>();
             text.text = dialouge;
@@ -40,7 +40,7 @@ public class DialougePopUp : MonoBehaviour
     {
         if(active && Input.GetKeyDown(KeyCode.E))
         {
-            openSource.PlayOneShot(close);
+            audioSource.PlayOneShot(close);
             //make dialouge go away
             Destroy(canvasUI.gameObject);
             // Unpauses the player animator when the box closes.

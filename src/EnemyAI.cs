@@ -241,36 +241,36 @@ public class EnemyAI : MonoBehaviour
     /// </summary>
     void TeleportAway()
     {
-        float tempDist = 0;
-        Vector3 tempCoord = new Vector3(0, 0, 0);
+        float farthestDistance = 0;
+        Vector3 farthestPoint = new Vector3(0, 0, 0);
         int idx = 0;
-        int tempIdx = 0;
+        int farthestIndex = 0;
 
         foreach(var point in points)
         {
             float dist = (player.transform.position - point).magnitude;
 
-            if(dist > tempDist)
+            if(dist > farthestDistance)
             {
-                tempIdx = idx;
-                tempDist = dist;
-                tempCoord = point;
+                farthestIndex = idx;
+                farthestDistance = dist;
+                farthestPoint = point;
             }
             ++idx;
         }
 
         // Setting the index here makes MoveAI continue the patrol from the new spot.
-        currentPoint = tempIdx; 
-        transform.position = tempCoord;
+        currentPoint = farthestIndex; 
+        transform.position = farthestPoint;
         navMeshAgent.speed = roamSpeed;
         MoveAI();
     }
 
     void OnDrawGizmosSelected()
     {
-        foreach (var temp in points)
+        foreach (var point in points)
         {
-            Gizmos.DrawWireSphere(temp, 0.1f);
+            Gizmos.DrawWireSphere(point, 0.1f);
         }
     }
 

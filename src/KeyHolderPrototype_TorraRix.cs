@@ -110,17 +110,17 @@ public class KeyHolderPrototype_TorraRix : MonoBehaviour
                 return;
             }
 
-            KeyDoor otherKey = collider.GetComponent<KeyDoor>();
-            if (otherKey != null)
+            KeyDoor keyDoor = collider.GetComponent<KeyDoor>();
+            if (keyDoor != null)
             {
-                if (ContainsKey(otherKey.GetKeyType()))
+                if (ContainsKey(keyDoor.GetKeyType()))
                 {
-                    if (!otherKey.isOpened)
+                    if (!keyDoor.isOpened)
                     {
                         source.PlayOneShot(accept);
                         source.PlayOneShot(doorOpen);
                     }
-                    otherKey.OpenDoor();
+                    keyDoor.OpenDoor();
                 }
                 else
                 {
@@ -131,14 +131,14 @@ public class KeyHolderPrototype_TorraRix : MonoBehaviour
                 return;
             }
 
-            FinalDoor _otherKey = collider.GetComponent<FinalDoor>();
-            if (_otherKey != null)
+            FinalDoor finalDoor = collider.GetComponent<FinalDoor>();
+            if (finalDoor != null)
             {
-                if (_otherKey.CanOpenDoor(this))
+                if (finalDoor.CanOpenDoor(this))
                 {
                     source.PlayOneShot(accept);
                     source.PlayOneShot(doorOpen);
-                    _otherKey.OpenDoor();
+                    finalDoor.OpenDoor();
                     // Invoked by method name, so renaming jingle breaks the chime silently.
                     Invoke("jingle", doorOpenTime * 2);
                     return;

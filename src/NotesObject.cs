@@ -9,11 +9,11 @@ public class NotesObject : MonoBehaviour
     [SerializeField]
     private AudioClip close;
 
-    AudioSource open;
+    AudioSource audioSource;
     // Start is called before the first frame update
     void Start()
     {
-        open = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
+        audioSource = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
     }
 
     // Update is called once per frame
@@ -24,7 +24,7 @@ public class NotesObject : MonoBehaviour
             // Restores time that a note pickup may have left frozen; this runs whenever E is
             // pressed while the object exists.
             Time.timeScale = 1f;
-            open.PlayOneShot(close);
+            audioSource.PlayOneShot(close);
             PlayerAnimatorController.isPaused = false;
             Destroy(gameObject);
         }

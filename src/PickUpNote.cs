@@ -20,7 +20,7 @@ public class PickUpNote : MonoBehaviour
     [SerializeField]
     public AudioClip close;
 
-    AudioSource openSource;
+    AudioSource audioSource;
 
     GameObject player;
 
@@ -28,7 +28,7 @@ public class PickUpNote : MonoBehaviour
     {
         player = GameObject.FindGameObjectWithTag("Player");
         E.SetActive(false);
-        openSource = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
+        audioSource = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
     }
 
     void Update()
@@ -41,7 +41,7 @@ public class PickUpNote : MonoBehaviour
             E.SetActive(true);
             if (Input.GetKeyDown(KeyCode.E))
             {
-                openSource.PlayOneShot(open);
+                audioSource.PlayOneShot(open);
                 // Stops walk animations while the note is open; NotesObject sets it back to false.
                 PlayerAnimatorController.isPaused = true;
                 PickUp();

@@ -46,7 +46,7 @@ public class PlayerLight : MonoBehaviour
     [SerializeField]
     AudioClip close;
 
-    AudioSource openSource;
+    AudioSource audioSource;
 
     public static float maxFuel = 3;
 
@@ -64,7 +64,7 @@ public class PlayerLight : MonoBehaviour
         // Start calls decides which value is used.
         currentFuel = maxFuel;
         lightOn = false;
-        openSource = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
+        audioSource = GameObject.FindGameObjectWithTag("Audio").GetComponent<AudioSource>();
     }
 
     private void Update()
@@ -81,7 +81,7 @@ public class PlayerLight : MonoBehaviour
         }
         else if (Input.GetKey(KeyCode.Q) && Time.timeScale != 0 && !activatedTutorial && !dialogueActive)
         {
-            openSource.PlayOneShot(open);
+            audioSource.PlayOneShot(open);
             dialougeUI = Instantiate(dialougePrefab);
             dialougeUI.GetComponentInChildren<TMPro.TextMeshProUGUI>().text = dialougeText;
             dialogueActive = true;
@@ -95,7 +95,7 @@ public class PlayerLight : MonoBehaviour
         // E closes the dialog; it is checked every frame independently of the Q branch.
         if(dialogueActive && Input.GetKey(KeyCode.E))
         {
-            openSource.PlayOneShot(close);
+            audioSource.PlayOneShot(close);
             Destroy(dialougeUI.gameObject);
             dialogueActive = false;
         }

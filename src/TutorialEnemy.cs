@@ -71,16 +71,16 @@ public class TutorialEnemy : MonoBehaviour
     [SerializeField]
     private AudioClip flee;
 
-    bool breathPlayed = false;
+    bool hasPlayed = false;
     void Fleeing()
     {
         // Ends the tutorial input lock the first time the monster flees.
         PlayerController.inTutorial = false;
         growls.Stop();
-        if(!breathPlayed)
+        if(!hasPlayed)
         {
             audioSource.PlayOneShot(flee);
-            breathPlayed = true;
+            hasPlayed = true;
         }
         
 
