@@ -13,7 +13,7 @@ public class BGController : MonoBehaviour
         mAudioSources = new List<AudioSource>();
         foreach (AudioSource audioSource in GetComponents<AudioSource>())
         { 
-            mAudioSources.Add((audioSource));
+            mAudioSources.Add(audioSource);
         }
     }
 

@@ -91,8 +91,7 @@ public class EnemyAI : MonoBehaviour
         navMeshAgent.SetDestination(newGoalPos);
         fleeTimer += Time.deltaTime;
         // With fadeDuration 2.5, it is half faded after 1.25 s and fully clear at 2.5 s.
-        Color c = Color.Lerp(Color.white, new Color(0, 0, 0, 0), fleeTimer / fadeDuration);
-        spriteRenderer.color = c;
+        spriteRenderer.color = Color.Lerp(Color.white, new Color(0, 0, 0, 0), fleeTimer / fadeDuration);
         // Checked first so the timer is scheduled only once per flee.
         if (!IsInvoking("StopFleeing"))
         {

@@ -8,7 +8,7 @@ public class ForcedResolution : MonoBehaviour
 	private void Start ()
 	{
 		float targetAspect = 16.0f / 9.0f;
-		float windowAspect = (float)Screen.width / (float)Screen.height;
+		float windowAspect = (float)Screen.width / Screen.height;
 		// For example, a 4:3 window gives 1.333 / 1.778 = 0.75, so the view uses 75% height with
 		// 12.5% bars above and below.
 		float scaleHeight = windowAspect / targetAspect;

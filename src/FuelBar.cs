@@ -22,7 +22,7 @@ public class FuelBar : MonoBehaviour
     void Update()
     {
         // Fill is the current fuel divided by the maximum, so it goes from 0 to 1.
-        fuelBar.fillAmount = PlayerLight.currentFuel / (PlayerLight.maxFuel);
+        fuelBar.fillAmount = PlayerLight.currentFuel / PlayerLight.maxFuel;
 
         if(IsRefueling)
         {

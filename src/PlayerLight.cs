@@ -96,7 +96,7 @@ public class PlayerLight : MonoBehaviour
         if(dialogueActive && Input.GetKey(KeyCode.E))
         {
             audioSource.PlayOneShot(close);
-            Destroy(dialougeUI.gameObject);
+            Destroy(dialougeUI);
             dialogueActive = false;
         }
 }

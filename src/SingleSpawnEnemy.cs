@@ -101,8 +101,7 @@ public class SingleSpawnEnemy : MonoBehaviour
         fleeTimer += Time.deltaTime;
         // With fadeDuration 2.5, after 1.25 seconds the curve is evaluated at 0.5; the curve
         // shapes how fast the sprite turns transparent.
-        Color currentColor = Color.Lerp(Color.white, new Color(0,0,0,0), fadeAnimation.Evaluate(fleeTimer/fadeDuration));
-        spriteRenderer.color = currentColor;
+        spriteRenderer.color = Color.Lerp(Color.white, new Color(0,0,0,0), fadeAnimation.Evaluate(fleeTimer/fadeDuration));
 
         // Destroyed only once the fade has passed its duration.
         if(fleeTimer > fadeDuration)
@@ -124,7 +123,7 @@ public class SingleSpawnEnemy : MonoBehaviour
         }
         else
         {
-            if (((player.transform.position - transform.position).magnitude) < killRange && canKill && Time.timeScale != 0)
+            if ((player.transform.position - transform.position).magnitude < killRange && canKill && Time.timeScale != 0)
             {
                 MusicStop();
                 PlayerController.Killed();

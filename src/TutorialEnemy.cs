@@ -51,7 +51,7 @@ public class TutorialEnemy : MonoBehaviour
     {
         if(PlayerLight.inLight)
         {
-            if(((player.transform.position - transform.position).magnitude) < lightRange)
+            if((player.transform.position - transform.position).magnitude < lightRange)
             {
                 // Latches; once spooked it keeps fleeing even if the light goes out.
                 littleGuySpooked = true;
@@ -88,7 +88,7 @@ public class TutorialEnemy : MonoBehaviour
         // target as it moves.
         Vector3 dirFromPlayer = (transform.position - player.transform.position).normalized;
 
-        Vector3 destination = transform.position + (dirFromPlayer * distConst);
+        Vector3 destination = transform.position + dirFromPlayer * distConst;
 
         navMeshAgent.speed = chaseSpeed;
 
@@ -97,9 +97,7 @@ public class TutorialEnemy : MonoBehaviour
         fleeTimer += Time.deltaTime;
 
         // Fade is linear; with fadeDuration 5 the sprite is half faded after 2.5 seconds.
-        Color currentColor = Color.Lerp(Color.white, new Color(0, 0, 0, 0), fleeTimer/fadeDuration);
-
-        spriteRenderer.color = currentColor;
+        spriteRenderer.color = Color.Lerp(Color.white, new Color(0, 0, 0, 0), fleeTimer/fadeDuration);
         
         // Goop spawns on the first fleeing frame and then every framesPerGoop frames, so the rate
         // depends on frame rate; zero would divide by zero.
