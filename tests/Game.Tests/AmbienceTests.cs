@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Jobs 21 and 22: the flickering lights, the background sound, the pause music and the forced resolution.</summary>
+    /// <summary>The flickering lights, the background sound, the pause music and the forced resolution.</summary>
     public class AmbienceTests : GameTest
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Job 12: a monster's kill, the game-over screen, checkpoints and retrying.</summary>
+    /// <summary>A monster's kill, the game-over screen, checkpoints and retrying.</summary>
     public class DeathTests : GameTest
     {
         readonly Player player;

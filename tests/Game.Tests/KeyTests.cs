@@ -5,7 +5,7 @@ using KeyType = KeyPrototype_TorraRix.KeyType;
 
 namespace Game.Tests
 {
-    /// <summary>Jobs 13, 14 and 16: keys, doors, the final door and notes.</summary>
+    /// <summary>Keys, doors, the final door and notes.</summary>
     public class KeyTests : GameTest
     {
         readonly Player player;

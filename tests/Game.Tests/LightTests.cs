@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Jobs 3, 4 and 5: the lantern and the tutorial trigger, fuel and its refills, and the safe zones.</summary>
+    /// <summary>The lantern and the tutorial trigger, fuel and its refills, and the safe zones.</summary>
     public class LightTests : GameTest
     {
         readonly Player player;

@@ -6,7 +6,7 @@ using KeyType = KeyPrototype_TorraRix.KeyType;
 
 namespace Game.Tests
 {
-    /// <summary>Jobs 17, 18 and 20: pausing, the confirm prompts and quitting, and the ending.</summary>
+    /// <summary>Pausing, the confirm prompts and quitting, and the ending.</summary>
     public class MenuTests : GameTest
     {
         static readonly Color fullGreen = new Color(0, 1, 0, 1), fullWhite = new Color(1, 1, 1, 1), empty = new Color(0, 0, 0, 0.5f);

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Jobs 7 to 11: the roaming, spawned, darkness, tutorial and cutscene monsters.</summary>
+    /// <summary>The roaming, spawned, darkness, tutorial and cutscene monsters.</summary>
     public class MonsterTests : GameTest
     {
         static readonly List<Vector3> patrol = new List<Vector3> { new Vector3(10, 0, 0), new Vector3(14, 0, 0), new Vector3(18, 0, 0) };

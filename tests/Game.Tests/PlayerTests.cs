@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Jobs 1, 2 and 6: walking, sprinting with stamina, and the player's animation and sounds.</summary>
+    /// <summary>Walking, sprinting with stamina, and the player's animation and sounds.</summary>
     public class PlayerTests : GameTest
     {
         readonly Player player;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    /// <summary>Jobs 15 and 19: the E prompts, the pickup text, the dialogue triggers and the door switcher.</summary>
+    /// <summary>The E prompts, the pickup text, the dialogue triggers and the door switcher.</summary>
     public class PromptTests : GameTest
     {
         readonly Player player;
