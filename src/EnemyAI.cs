@@ -206,11 +206,8 @@ public class EnemyAI : MonoBehaviour
             }
             else
             {
-                if (looping)
-                {
-                    currentPoint = 0;
-                    navMeshAgent.SetDestination(points[currentPoint]);
-                }
+                currentPoint = 0;
+                navMeshAgent.SetDestination(points[currentPoint]);
             }
         }
     }

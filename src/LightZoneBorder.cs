@@ -57,7 +57,7 @@ public class LightZoneBorder : MonoBehaviour
                 audioSource.PlayOneShot(SafeRoomLong);
                 firstEnter = false;
             }
-            else if(!firstEnter)
+            else
             {
                 audioSource.PlayOneShot(SafeRoomShort);
             }
